@@ -1,0 +1,270 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppSystem.Threading;
+using UnityEngine;
+
+namespace Cysharp.Threading.Tasks;
+
+/// <summary>
+/// Static entry points into the native UniTask CancellationTokenSource extensions. Each call packs
+/// its arguments into a pointer array, invokes the native method with no instance, and rethrows any
+/// native exception as a managed one.
+/// </summary>
+public static class CancellationTokenSourceExtensions
+{
+    private static readonly nint NativeMethodInfoPtr_CancelAfterSlim_Public_Static_Void_CancellationTokenSource_Int32_DelayType_PlayerLoopTiming_0;
+
+    private static readonly nint NativeMethodInfoPtr_CancelAfterSlim_Public_Static_Void_CancellationTokenSource_TimeSpan_DelayType_PlayerLoopTiming_0;
+
+    private static readonly nint NativeMethodInfoPtr_CancelAfterCore_Private_Static_UniTaskVoid_CancellationTokenSource_UniTask_0;
+
+    private static readonly nint NativeMethodInfoPtr_RegisterRaiseCancelOnDestroy_Public_Static_Void_CancellationTokenSource_Component_0;
+
+    private static readonly nint NativeMethodInfoPtr_RegisterRaiseCancelOnDestroy_Public_Static_Void_CancellationTokenSource_GameObject_0;
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374548, XrefRangeEnd = 374554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe static UniTaskVoid CancelAfterCore(CancellationTokenSource cts, UniTask delayTask)
+    {
+        // The UniTask argument is a value type, so the native method needs a pointer to its
+        // unboxed data. The NotNull conversion throws rather than pass a null box, while cts may
+        // be null.
+        IntPtr* ptr = stackalloc IntPtr[2]
+        {
+            IL2CPP.Il2CppObjectBaseToPtr(cts),
+            IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(delayTask))
+        };
+        // A static method is invoked with IntPtr.Zero as its instance. exc receives any exception
+        // raised on the native side.
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAfterCore_Private_Static_UniTaskVoid_CancellationTokenSource_UniTask_0, IntPtr.Zero, (void**)ptr, out var exc);
+        // This must run before the result is read, because num is not valid when the native call
+        // threw.
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        // UniTaskVoid comes back boxed. It is unboxed and copied out by value, so the caller never
+        // holds a reference into the box.
+        return *(UniTaskVoid*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)num);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374554, XrefRangeEnd = 374576, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe static void RegisterRaiseCancelOnDestroy(this CancellationTokenSource cts, Component component)
+    {
+        IntPtr* ptr = stackalloc IntPtr[2]
+        {
+            IL2CPP.Il2CppObjectBaseToPtr(cts),
+            IL2CPP.Il2CppObjectBaseToPtr(component)
+        };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterRaiseCancelOnDestroy_Public_Static_Void_CancellationTokenSource_Component_0, IntPtr.Zero, (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374576, XrefRangeEnd = 374597, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe static void RegisterRaiseCancelOnDestroy(this CancellationTokenSource cts, GameObject gameObject)
+    {
+        IntPtr* ptr = stackalloc IntPtr[2]
+        {
+            IL2CPP.Il2CppObjectBaseToPtr(cts),
+            IL2CPP.Il2CppObjectBaseToPtr(gameObject)
+        };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterRaiseCancelOnDestroy_Public_Static_Void_CancellationTokenSource_GameObject_0, IntPtr.Zero, (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [ObfuscatedName("Cysharp.Threading.Tasks.CancellationTokenSourceExtensions/<CancelAfterCore>d__2")]
+    public sealed class _CancelAfterCore_d__2 : Il2CppSystem.ValueType
+    {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+
+        private static readonly nint NativeFieldInfoPtr___t__builder;
+
+        private static readonly nint NativeFieldInfoPtr_delayTask;
+
+        private static readonly nint NativeFieldInfoPtr_cts;
+
+        private static readonly nint NativeFieldInfoPtr___u__1;
+
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+        public unsafe int __1__state
+        {
+            get
+            {
+                // The field offset is added to the object pointer as given. The pointer is not
+                // advanced past a boxed header first, so this relies on the offset the runtime
+                // reports for that base.
+                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                return *(int*)num;
+            }
+            set
+            {
+                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+            }
+        }
+
+        public unsafe Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskVoidMethodBuilder __t__builder
+        {
+            get
+            {
+                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                // Value-type fields are re-boxed from their address, so the returned wrapper is a
+                // copy. Changing it does not update the state machine.
+                return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskVoidMethodBuilder>.NativeClassPtr, num));
+            }
+        }
+
+        public unsafe UniTask delayTask
+        {
+            get
+            {
+                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delayTask));
+                return new UniTask(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask>.NativeClassPtr, num));
+            }
+        }
+
+        public unsafe CancellationTokenSource cts
+        {
+            get
+            {
+                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts));
+                nint num2 = *(IntPtr*)(void*)num;
+                // A zero reference maps to null instead of a wrapper around a zero pointer.
+                if (num2 == (nint)0)
+                {
+                    return null;
+                }
+
+                return new CancellationTokenSource(num2);
+            }
+            set
+            {
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // Reference fields must be stored through the GC write barrier so the native
+                // collector sees the new reference.
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe UniTask<bool>.Awaiter __u__1
+        {
+            get
+            {
+                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                return new UniTask<bool>.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask<bool>.Awaiter>.NativeClassPtr, num));
+            }
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374497, XrefRangeEnd = 374512, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void MoveNext()
+        {
+            // The call is made only for its null check, so a missing instance throws before any
+            // invoke.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = null;
+            // The instance methods of a struct expect a pointer to the unboxed data, not to the
+            // box.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(stateMachine) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public _CancelAfterCore_d__2(nint pointer)
+            : base(pointer)
+        {
+        }
+    }
+
+    [Serializable]
+    [ObfuscatedName("Cysharp.Threading.Tasks.CancellationTokenSourceExtensions/<>c")]
+    public sealed class __c : Il2CppSystem.Object
+    {
+        private static readonly nint NativeFieldInfoPtr___9;
+
+        private static readonly nint NativeFieldInfoPtr___9__4_0;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr__RegisterRaiseCancelOnDestroy_b__4_0_Internal_Void_Object_0;
+
+        public static unsafe __c __9
+        {
+            get
+            {
+                nint value;
+                // The static field is copied into a local pointer. A zero value means it has not
+                // been initialised yet.
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value));
+                nint num = value;
+                if (num == (nint)0)
+                {
+                    return null;
+                }
+
+                return new __c(num);
+            }
+            set
+            {
+                // The value is written as a raw object pointer, and null is stored as zero.
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public static unsafe Il2CppSystem.Action<Il2CppSystem.Object> __9__4_0
+        {
+            get
+            {
+                nint value;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__4_0, (void*)(&value));
+                nint num = value;
+                if (num == (nint)0)
+                {
+                    return null;
+                }
+
+                return new Il2CppSystem.Action<Il2CppSystem.Object>(num);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        [CallerCount(1864)]
+        [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe __c()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
+        {
+            IntPtr* ptr = null;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374512, XrefRangeEnd = 374517, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe void _RegisterRaiseCancelOnDestroy_b__4_0(Il2CppSystem.Object state)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(state) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterRaiseCancelOnDestroy_b__4_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public __c(nint pointer)
+            : base(pointer)
+        {
+        }
+    }
+}
