@@ -23,6 +23,43 @@ public static class CancellationTokenSourceExtensions
 
     private static readonly nint NativeMethodInfoPtr_RegisterRaiseCancelOnDestroy_Public_Static_Void_CancellationTokenSource_GameObject_0;
 
+    /// <summary>
+    /// A static class cannot be a type argument, so its native class is kept here rather than in
+    /// Il2CppClassPointerStore.
+    /// </summary>
+    private static readonly nint NativeClassPtr;
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe static void CancelAfterSlim(this CancellationTokenSource cts, int millisecondsDelay, DelayType delayType, PlayerLoopTiming delayTiming)
+    {
+        // The delay and the two enums are value types, so each slot holds the address of its value.
+        IntPtr* ptr = stackalloc IntPtr[4]
+        {
+            IL2CPP.Il2CppObjectBaseToPtr(cts),
+            (IntPtr)(&millisecondsDelay),
+            (IntPtr)(&delayType),
+            (IntPtr)(&delayTiming)
+        };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAfterSlim_Public_Static_Void_CancellationTokenSource_Int32_DelayType_PlayerLoopTiming_0, IntPtr.Zero, (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe static void CancelAfterSlim(this CancellationTokenSource cts, Il2CppSystem.TimeSpan delayTimeSpan, DelayType delayType, PlayerLoopTiming delayTiming)
+    {
+        IntPtr* ptr = stackalloc IntPtr[4]
+        {
+            IL2CPP.Il2CppObjectBaseToPtr(cts),
+            (IntPtr)(&delayTimeSpan),
+            (IntPtr)(&delayType),
+            (IntPtr)(&delayTiming)
+        };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAfterSlim_Public_Static_Void_CancellationTokenSource_TimeSpan_DelayType_PlayerLoopTiming_0, IntPtr.Zero, (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374548, XrefRangeEnd = 374554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static UniTaskVoid CancelAfterCore(CancellationTokenSource cts, UniTask delayTask)
@@ -70,6 +107,17 @@ public static class CancellationTokenSourceExtensions
         };
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterRaiseCancelOnDestroy_Public_Static_Void_CancellationTokenSource_GameObject_0, IntPtr.Zero, (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    static CancellationTokenSourceExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "CancellationTokenSourceExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_CancelAfterSlim_Public_Static_Void_CancellationTokenSource_Int32_DelayType_PlayerLoopTiming_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663450);
+        NativeMethodInfoPtr_CancelAfterSlim_Public_Static_Void_CancellationTokenSource_TimeSpan_DelayType_PlayerLoopTiming_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663451);
+        NativeMethodInfoPtr_CancelAfterCore_Private_Static_UniTaskVoid_CancellationTokenSource_UniTask_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663452);
+        NativeMethodInfoPtr_RegisterRaiseCancelOnDestroy_Public_Static_Void_CancellationTokenSource_Component_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663453);
+        NativeMethodInfoPtr_RegisterRaiseCancelOnDestroy_Public_Static_Void_CancellationTokenSource_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663454);
     }
 
     [ObfuscatedName("Cysharp.Threading.Tasks.CancellationTokenSourceExtensions/<CancelAfterCore>d__2")]
@@ -181,6 +229,22 @@ public static class CancellationTokenSourceExtensions
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        /// <summary>
+        /// The nested class is found by its native name under the declaring class.
+        /// </summary>
+        static _CancelAfterCore_d__2()
+        {
+            Il2CppClassPointerStore<_CancelAfterCore_d__2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<CancelAfterCore>d__2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CancelAfterCore_d__2>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelAfterCore_d__2>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelAfterCore_d__2>.NativeClassPtr, "<>t__builder");
+            NativeFieldInfoPtr_delayTask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelAfterCore_d__2>.NativeClassPtr, "delayTask");
+            NativeFieldInfoPtr_cts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelAfterCore_d__2>.NativeClassPtr, "cts");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CancelAfterCore_d__2>.NativeClassPtr, "<>u__1");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CancelAfterCore_d__2>.NativeClassPtr, 100663455);
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_CancelAfterCore_d__2>.NativeClassPtr, 100663456);
+        }
+
         public _CancelAfterCore_d__2(nint pointer)
             : base(pointer)
         {
@@ -260,6 +324,19 @@ public static class CancellationTokenSourceExtensions
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(state) };
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterRaiseCancelOnDestroy_b__4_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// Initialising the class runs its native class initialiser, which sets __9.
+        /// </summary>
+        static __c()
+        {
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__4_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100663457);
+            NativeMethodInfoPtr__RegisterRaiseCancelOnDestroy_b__4_0_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100663458);
         }
 
         public __c(nint pointer)
