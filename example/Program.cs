@@ -58,3 +58,50 @@ byComponent.RegisterRaiseCancelOnDestroy(gameObject.AddComponent<Text>());
 Console.WriteLine($"RegisterRaiseCancelOnDestroy, before Destroy: by GameObject = {byObject.IsCancellationRequested}, by Component = {byComponent.IsCancellationRequested}");
 UnityEngine.Object.Destroy(gameObject);
 Console.WriteLine($"RegisterRaiseCancelOnDestroy, after Destroy:  by GameObject = {byObject.IsCancellationRequested}, by Component = {byComponent.IsCancellationRequested}");
+
+// BindTo: the game makes reactive properties and sets their values; each binding updates its target.
+static AsyncReactiveProperty<T> Property<T>(T value)
+{
+    var property = new AsyncReactiveProperty<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncReactiveProperty<T>>.NativeClassPtr));
+    Game.SetValue(property, value);
+    return property;
+}
+
+var title = Property("Hello");
+var titleText = new GameObject().AddComponent<Text>();
+var titleUntil = new CancellationTokenSource();
+var titleStopped = new GameObject().AddComponent<Text>();
+new IUniTaskAsyncEnumerable<string>(title.Pointer).BindTo(titleText, false);
+var titleMachine = new UnityBindingExtensions._BindToCore_d__2(Game.Resumer(title));
+new IUniTaskAsyncEnumerable<string>(title.Pointer).BindTo(titleStopped, titleUntil.Token, false);
+Console.WriteLine($"BindTo(string stream, Text): text = \"{titleText.text}\", with token = \"{titleStopped.text}\"; running state machine: <>1__state = {titleMachine.__1__state}, text is the bound Text = {titleMachine.text.Pointer == titleText.Pointer}");
+Game.SetValue(title, "World");
+Console.WriteLine($"BindTo(string stream, Text), after \"World\": text = \"{titleText.text}\", with token = \"{titleStopped.text}\"");
+titleUntil.Cancel();
+Game.SetValue(title, "Again");
+Console.WriteLine($"BindTo(string stream, Text), token cancelled, after \"Again\": text = \"{titleText.text}\", with token = \"{titleStopped.text}\"");
+
+var score = Property(10);
+var scoreText = new GameObject().AddComponent<Text>();
+var scoreViaProperty = new GameObject().AddComponent<Text>();
+new IUniTaskAsyncEnumerable<int>(score.Pointer).BindTo(scoreText, false);
+score.BindTo(scoreViaProperty, false);
+Console.WriteLine($"BindTo<int>(stream, Text) and BindTo<int>(AsyncReactiveProperty, Text): \"{scoreText.text}\", \"{scoreViaProperty.text}\"");
+Game.SetValue(score, 42);
+Console.WriteLine($"BindTo<int>, after 42: \"{scoreText.text}\", \"{scoreViaProperty.text}\"");
+
+var enabled = Property(false);
+var button = new GameObject().AddComponent<Selectable>();
+new IUniTaskAsyncEnumerable<bool>(enabled.Pointer).BindTo(button, false);
+Console.WriteLine($"BindTo(bool stream, Selectable): interactable = {button.interactable}");
+Game.SetValue(enabled, true);
+Console.WriteLine($"BindTo(bool stream, Selectable), after true: interactable = {button.interactable}");
+Game.SetValue(enabled, false);
+Console.WriteLine($"BindTo(bool stream, Selectable), after false: interactable = {button.interactable}");
+
+var health = Property(100);
+var healthText = new GameObject().AddComponent<Text>();
+new IUniTaskAsyncEnumerable<int>(health.Pointer).BindTo<int, Text>(healthText, new Action<Text, int>((target, value) => target.text = $"HP {value}"), false);
+Console.WriteLine($"BindTo<int, Text>(stream, target, action): \"{healthText.text}\"");
+Game.SetValue(health, 75);
+Console.WriteLine($"BindTo<int, Text>, after 75: \"{healthText.text}\"");

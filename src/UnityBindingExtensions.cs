@@ -73,6 +73,245 @@ namespace Cysharp.Threading.Tasks
         private static readonly IntPtr NativeMethodInfoPtr_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_CancellationToken_Boolean_0;
 
         /// <summary>
+        /// A static class cannot be a type argument, so its native class is kept here rather than in
+        /// Il2CppClassPointerStore. The class is resolved and initialised before the method tokens are
+        /// looked up.
+        /// </summary>
+        private static readonly IntPtr NativeClassPtr;
+
+        static UnityBindingExtensions()
+        {
+            UnityBindingExtensions.NativeClassPtr = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UnityBindingExtensions");
+            IL2CPP.il2cpp_runtime_class_init(UnityBindingExtensions.NativeClassPtr);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_String_Text_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663700);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_String_Text_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663701);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_String_Text_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663702);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_T_Text_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663703);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_T_Text_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663704);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_AsyncReactiveProperty_1_T_Text_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663705);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_T_Text_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663706);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_Boolean_Selectable_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663707);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_Boolean_Selectable_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663708);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_Boolean_Selectable_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663709);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663710);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663711);
+            UnityBindingExtensions.NativeMethodInfoPtr_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(UnityBindingExtensions.NativeClassPtr, 100663712);
+        }
+
+        // Methods
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static void BindTo(this IUniTaskAsyncEnumerable<string> source, Text text, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(text),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_String_Text_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static void BindTo(this IUniTaskAsyncEnumerable<string> source, Text text, Il2CppSystem.Threading.CancellationToken cancellationToken, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[4]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(text),
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_String_Text_CancellationToken_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static UniTaskVoid BindToCore(IUniTaskAsyncEnumerable<string> source, Text text, Il2CppSystem.Threading.CancellationToken cancellationToken, bool rebindOnError)
+        {
+            // UniTaskVoid comes back boxed and is copied out by value.
+            IntPtr* ptr = stackalloc IntPtr[4]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(text),
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_String_Text_CancellationToken_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(UniTaskVoid*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static void BindTo<T>(this IUniTaskAsyncEnumerable<T> source, Text text, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(text),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_T_Text_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static void BindTo<T>(this IUniTaskAsyncEnumerable<T> source, Text text, Il2CppSystem.Threading.CancellationToken cancellationToken, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[4]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(text),
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_T_Text_CancellationToken_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static void BindTo<T>(this AsyncReactiveProperty<T> source, Text text, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(text),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BindTo_Public_Static_Void_AsyncReactiveProperty_1_T_Text_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static UniTaskVoid BindToCore<T>(IUniTaskAsyncEnumerable<T> source, Text text, Il2CppSystem.Threading.CancellationToken cancellationToken, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[4]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(text),
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_T_Text_CancellationToken_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(UniTaskVoid*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static void BindTo(this IUniTaskAsyncEnumerable<bool> source, Selectable selectable, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[3]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(selectable),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_Boolean_Selectable_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static void BindTo(this IUniTaskAsyncEnumerable<bool> source, Selectable selectable, Il2CppSystem.Threading.CancellationToken cancellationToken, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[4]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(selectable),
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_Boolean_Selectable_CancellationToken_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static UniTaskVoid BindToCore(IUniTaskAsyncEnumerable<bool> source, Selectable selectable, Il2CppSystem.Threading.CancellationToken cancellationToken, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[4]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                IL2CPP.Il2CppObjectBaseToPtr(selectable),
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_Boolean_Selectable_CancellationToken_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(UniTaskVoid*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static void BindTo<TSource, TObject>(this IUniTaskAsyncEnumerable<TSource> source, TObject bindTarget, Il2CppSystem.Action<TObject, TSource> bindAction, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[4]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                // A value-type target is passed as the address of its value, a reference as its object pointer.
+                typeof(TObject).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref bindTarget) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)bindTarget),
+                IL2CPP.Il2CppObjectBaseToPtr(bindAction),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_Boolean_0<TSource, TObject>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static void BindTo<TSource, TObject>(this IUniTaskAsyncEnumerable<TSource> source, TObject bindTarget, Il2CppSystem.Action<TObject, TSource> bindAction, Il2CppSystem.Threading.CancellationToken cancellationToken, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[5]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                typeof(TObject).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref bindTarget) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)bindTarget),
+                IL2CPP.Il2CppObjectBaseToPtr(bindAction),
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_CancellationToken_Boolean_0<TSource, TObject>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0U, MetadataInitFlagRva = 0U)]
+        public unsafe static UniTaskVoid BindToCore<TSource, TObject>(IUniTaskAsyncEnumerable<TSource> source, TObject bindTarget, Il2CppSystem.Action<TObject, TSource> bindAction, Il2CppSystem.Threading.CancellationToken cancellationToken, bool rebindOnError)
+        {
+            IntPtr* ptr = stackalloc IntPtr[5]
+            {
+                IL2CPP.Il2CppObjectBaseToPtr(source),
+                typeof(TObject).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref bindTarget) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)bindTarget),
+                IL2CPP.Il2CppObjectBaseToPtr(bindAction),
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken)),
+                (IntPtr)(&rebindOnError)
+            };
+            IntPtr intPtr;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_CancellationToken_Boolean_0<TSource, TObject>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(UniTaskVoid*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+
+        /// <summary>
         /// Wrapper over the native state of the string-to-Text binding loop. The native type is a
         /// value type, so every native call below passes the unboxed data pointer, not the boxed
         /// object.
@@ -153,6 +392,29 @@ namespace Cysharp.Threading.Tasks
             // Constructors
             public _BindToCore_d__2(IntPtr pointer) : base(pointer)
             {
+            }
+            
+            /// <summary>
+            /// The nested class is found by its native name under the declaring class.
+            /// </summary>
+            static _BindToCore_d__2()
+            {
+                Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnityBindingExtensions.NativeClassPtr, "<BindToCore>d__2");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr);
+                _BindToCore_d__2.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "<>1__state");
+                _BindToCore_d__2.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "<>t__builder");
+                _BindToCore_d__2.NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "source");
+                _BindToCore_d__2.NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "cancellationToken");
+                _BindToCore_d__2.NativeFieldInfoPtr_rebindOnError = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "rebindOnError");
+                _BindToCore_d__2.NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "text");
+                _BindToCore_d__2.NativeFieldInfoPtr__repeat_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "<repeat>5__2");
+                _BindToCore_d__2.NativeFieldInfoPtr__e_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "<e>5__3");
+                _BindToCore_d__2.NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "<>7__wrap3");
+                _BindToCore_d__2.NativeFieldInfoPtr___7__wrap4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "<>7__wrap4");
+                _BindToCore_d__2.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "<>u__1");
+                _BindToCore_d__2.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, "<>u__2");
+                _BindToCore_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, 100663713);
+                _BindToCore_d__2.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BindToCore_d__2>.NativeClassPtr, 100663714);
             }
             
             // Properties
@@ -431,6 +693,29 @@ namespace Cysharp.Threading.Tasks
             {
             }
             
+            /// <summary>
+            /// The nested class is found by its native name under the declaring class.
+            /// </summary>
+            static _BindToCore_d__9()
+            {
+                Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnityBindingExtensions.NativeClassPtr, "<BindToCore>d__9");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr);
+                _BindToCore_d__9.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "<>1__state");
+                _BindToCore_d__9.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "<>t__builder");
+                _BindToCore_d__9.NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "source");
+                _BindToCore_d__9.NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "cancellationToken");
+                _BindToCore_d__9.NativeFieldInfoPtr_rebindOnError = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "rebindOnError");
+                _BindToCore_d__9.NativeFieldInfoPtr_selectable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "selectable");
+                _BindToCore_d__9.NativeFieldInfoPtr__repeat_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "<repeat>5__2");
+                _BindToCore_d__9.NativeFieldInfoPtr__e_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "<e>5__3");
+                _BindToCore_d__9.NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "<>7__wrap3");
+                _BindToCore_d__9.NativeFieldInfoPtr___7__wrap4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "<>7__wrap4");
+                _BindToCore_d__9.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "<>u__1");
+                _BindToCore_d__9.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, "<>u__2");
+                _BindToCore_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, 100663717);
+                _BindToCore_d__9.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BindToCore_d__9>.NativeClassPtr, 100663718);
+            }
+            
             // Properties
             public unsafe int __1__state
             {
@@ -674,6 +959,29 @@ namespace Cysharp.Threading.Tasks
             // Constructors
             public _BindToCore_d__6(IntPtr pointer) : base(pointer)
             {
+            }
+            
+            /// <summary>
+            /// The nested class is found by its native name and closed over this wrapper's type arguments.
+            /// </summary>
+            static _BindToCore_d__6()
+            {
+                Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityBindingExtensions.NativeClassPtr, "<BindToCore>d__6`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr);
+                _BindToCore_d__6<T>.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "<>1__state");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "<>t__builder");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "source");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "cancellationToken");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr_rebindOnError = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "rebindOnError");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "text");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr__repeat_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "<repeat>5__2");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr__e_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "<e>5__3");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "<>7__wrap3");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr___7__wrap4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "<>7__wrap4");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "<>u__1");
+                _BindToCore_d__6<T>.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, "<>u__2");
+                _BindToCore_d__6<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, 100663715);
+                _BindToCore_d__6<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BindToCore_d__6<T>>.NativeClassPtr, 100663716);
             }
             
             // Properties
@@ -926,6 +1234,30 @@ namespace Cysharp.Threading.Tasks
             {
             }
             
+            /// <summary>
+            /// The nested class is found by its native name and closed over this wrapper's type arguments.
+            /// </summary>
+            static _BindToCore_d__12()
+            {
+                Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(UnityBindingExtensions.NativeClassPtr, "<BindToCore>d__12`2"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObject>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr);
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "<>1__state");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "<>t__builder");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "source");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "cancellationToken");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr_rebindOnError = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "rebindOnError");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr_bindAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "bindAction");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr_bindTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "bindTarget");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr__repeat_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "<repeat>5__2");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr__e_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "<e>5__3");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "<>7__wrap3");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___7__wrap4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "<>7__wrap4");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "<>u__1");
+                _BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, "<>u__2");
+                _BindToCore_d__12<TSource, TObject>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, 100663719);
+                _BindToCore_d__12<TSource, TObject>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_BindToCore_d__12<TSource, TObject>>.NativeClassPtr, 100663720);
+            }
+            
             // Properties
             public unsafe int __1__state
             {
@@ -1124,7 +1456,7 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_T_Text_Boolean_0<T>
 	    {
             // Fields
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_T_Text_Boolean_0, UnityBindingExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 
         /// <summary>
@@ -1133,7 +1465,7 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_T_Text_CancellationToken_Boolean_0<T>
 	    {
             // Fields
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_T_Text_CancellationToken_Boolean_0, UnityBindingExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 
         /// <summary>
@@ -1142,7 +1474,7 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_BindTo_Public_Static_Void_AsyncReactiveProperty_1_T_Text_Boolean_0<T>
 	    {
             // Fields
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_AsyncReactiveProperty_1_T_Text_Boolean_0, UnityBindingExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
         
         /// <summary>
@@ -1152,7 +1484,7 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_T_Text_CancellationToken_Boolean_0<T>
 	    {
             // Fields
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityBindingExtensions.NativeMethodInfoPtr_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_T_Text_CancellationToken_Boolean_0, UnityBindingExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
         
         /// <summary>
@@ -1162,7 +1494,7 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_Boolean_0<TSource, TObject>
 	    {
             // Fields
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_Boolean_0, UnityBindingExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObject>.NativeClassPtr)) }))));
 		}
         
         /// <summary>
@@ -1171,7 +1503,7 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_CancellationToken_Boolean_0<TSource, TObject>
 	    {
             // Fields
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityBindingExtensions.NativeMethodInfoPtr_BindTo_Public_Static_Void_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_CancellationToken_Boolean_0, UnityBindingExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObject>.NativeClassPtr)) }))));
 		}
         
         /// <summary>
@@ -1181,7 +1513,7 @@ namespace Cysharp.Threading.Tasks
         private sealed class MethodInfoStoreGeneric_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_CancellationToken_Boolean_0<TSource, TObject>
 	    {
             // Fields
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(UnityBindingExtensions.NativeMethodInfoPtr_BindToCore_Private_Static_UniTaskVoid_IUniTaskAsyncEnumerable_1_TSource_TObject_Action_2_TObject_TSource_CancellationToken_Boolean_0, UnityBindingExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TObject>.NativeClassPtr)) }))));
 		}
     }
 }
