@@ -28,7 +28,6 @@ public static unsafe class Corlib
     public static readonly Klass NullReferenceException = Define(Image, "System", "NullReferenceException", Exception);
     public static readonly Klass Action1 = Define(Image, "System", "Action`1", Object).F("m_target", Object).F("method", IntPtr);
     public static readonly Klass Action2 = Define(Image, "System", "Action`2", Object).F("m_target", Object).F("method", IntPtr);
-    public static readonly Klass TimeSpan = Define(Image, "System", "TimeSpan", ValueType, true).F("_ticks", Int64);
     public static readonly Klass CancellationTokenSource = Define(Image, "System.Threading", "CancellationTokenSource", Object).F("_state", Int32);
     public static readonly Klass CancellationToken = Define(Image, "System.Threading", "CancellationToken", ValueType, true).F("_source", CancellationTokenSource);
 

@@ -50,7 +50,7 @@ public sealed class Method : Record
 public sealed class Klass : Record
 {
     public string Image, Namespace, Name;
-    public Klass Declaring, Parent, Definition;
+    public Klass Declaring, Parent;
     public bool IsValueType;
     /// <summary>Set on the placeholder that stands for a generic definition's parameter at this index.</summary>
     public int Parameter = -1;
@@ -141,7 +141,7 @@ public static unsafe class Native
         {
             Image = definition.Image, Namespace = definition.Namespace, Declaring = definition.Declaring, Parent = definition.Parent,
             Name = $"{definition.Name}[{string.Join(",", arguments.Select(a => a.FullName))}]",
-            IsValueType = definition.IsValueType, Definition = definition, Arguments = arguments, Interfaces = definition.Interfaces,
+            IsValueType = definition.IsValueType, Arguments = arguments, Interfaces = definition.Interfaces,
             Initialiser = definition.Initialiser, Size = definition.Parent?.Size ?? 16,
         };
         foreach (var f in definition.Fields)

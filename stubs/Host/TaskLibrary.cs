@@ -36,8 +36,8 @@ public static unsafe class TaskLibrary
         .M("CreateSingleConsumerUnbounded", 100663463, (m, self, a) => New(Close(Channel1, m.Arguments)));
     public static readonly Klass Channel1 = Define(Image, Ns, "Channel`1", Corlib.Object);
 
-    public static readonly Klass ReactiveProperty = Define(Image, Ns, "AsyncReactiveProperty`1", Corlib.Object).Is(AsyncEnumerable).F("latestValue", T0);
-    public static readonly Klass ReactiveEnumerator = Define(Image, Ns, "Enumerator", Corlib.Object, false, ReactiveProperty).Is(AsyncEnumerator)
+    public static readonly Klass ReactiveProperty = Define(Image, Ns, "AsyncReactiveProperty`1", Corlib.Object).F("latestValue", T0);
+    public static readonly Klass ReactiveEnumerator = Define(Image, Ns, "Enumerator", Corlib.Object, false, ReactiveProperty)
         .F("parent", ReactiveProperty).F("cancellationToken", CancellationToken).F("current", T0).F("promise", Promise);
 
     public static readonly Klass Extensions = Define(Image, Ns, "CancellationTokenSourceExtensions", Corlib.Object)

@@ -33,8 +33,6 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float deltaTime => Engine.DeltaTime;
-
         public static float timeScale
         {
             get => Engine.TimeScale;
