@@ -62,10 +62,7 @@ public static unsafe class Bindings
             *At(machine, targets[i]) = klass.Field(targets[i]).Type.IsValueType ? *(nint*)a[1 + i] : a[1 + i];
         *At(machine, "cancellationToken") = *(nint*)a[1 + targets.Length];
         *(bool*)At(machine, "rebindOnError") = *(bool*)a[2 + targets.Length];
-        *(int*)At(machine, "<>1__state") = -1;
-        var moveNext = klass.Method("MoveNext");
-        moveNext.Body(moveNext, machine + 16, null);
-        return New(UniTaskVoid);
+        return Run(machine);
     }
 
     static Klass Machine(string name, int token, Apply apply, params (string Name, Klass Type)[] targets)

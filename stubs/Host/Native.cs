@@ -134,7 +134,7 @@ public static unsafe class Native
     /// <summary>A generic class closed over the given classes; the same definition and arguments give the same class.</summary>
     public static Klass Close(Klass definition, Klass[] arguments)
     {
-        string key = definition.Handle + ":" + string.Join(",", arguments.Select(a => a.Handle));
+        string key = Key(definition, arguments);
         if (closedClasses.TryGetValue(key, out var klass))
             return klass;
         klass = closedClasses[key] = new Klass
@@ -154,11 +154,13 @@ public static unsafe class Native
     /// <summary>A generic method closed over the given classes; the same definition and arguments give the same method.</summary>
     public static Method Close(Method definition, Klass[] arguments)
     {
-        string key = definition.Handle + ":" + string.Join(",", arguments.Select(a => a.Handle));
+        string key = Key(definition, arguments);
         if (!closedMethods.TryGetValue(key, out var method))
             method = closedMethods[key] = new Method { Name = definition.Name, Token = definition.Token, Declaring = definition.Declaring, Body = definition.Body, Arguments = arguments };
         return method;
     }
+
+    static string Key(Record definition, Klass[] arguments) => definition.Handle + ":" + string.Join(",", arguments.Select(a => a.Handle));
 
     public static void Init(Klass klass)
     {

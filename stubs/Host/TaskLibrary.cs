@@ -106,8 +106,14 @@ public static unsafe class TaskLibrary
         nint machine = New(CancelAfterCoreMachine);
         *At(machine, "cts") = cts;
         System.Buffer.MemoryCopy((void*)delayTask, At(machine, "delayTask"), UniTask.DataSize, UniTask.DataSize);
+        return Run(machine);
+    }
+
+    /// <summary>Starts a boxed state machine: its MoveNext runs on the box's data; the caller gets a void task.</summary>
+    public static nint Run(nint machine)
+    {
         *(int*)At(machine, "<>1__state") = -1;
-        var moveNext = CancelAfterCoreMachine.Method("MoveNext");
+        var moveNext = ClassOf(machine).Method("MoveNext");
         moveNext.Body(moveNext, machine + 16, null);
         return New(UniTaskVoid);
     }
