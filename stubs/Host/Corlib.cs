@@ -18,6 +18,15 @@ public static unsafe class Corlib
     public static readonly Klass String = Define(Image, "System", "String", Object);
     public static readonly Klass Array = Define(Image, "System", "Array", Object);
     public static readonly Klass Int32 = Define(Image, "System", "Int32", ValueType, true);
+    public static readonly Klass Char = Define(Image, "System", "Char", ValueType, true);
+    public static readonly Klass SByte = Define(Image, "System", "SByte", ValueType, true);
+    public static readonly Klass Byte = Define(Image, "System", "Byte", ValueType, true);
+    public static readonly Klass Int16 = Define(Image, "System", "Int16", ValueType, true);
+    public static readonly Klass UInt16 = Define(Image, "System", "UInt16", ValueType, true);
+    public static readonly Klass UInt32 = Define(Image, "System", "UInt32", ValueType, true);
+    public static readonly Klass UInt64 = Define(Image, "System", "UInt64", ValueType, true);
+    public static readonly Klass Single = Define(Image, "System", "Single", ValueType, true);
+    public static readonly Klass UIntPtr = Define(Image, "System", "UIntPtr", ValueType, true);
     public static readonly Klass Int64 = Define(Image, "System", "Int64", ValueType, true);
     public static readonly Klass Double = Define(Image, "System", "Double", ValueType, true);
     public static readonly Klass Boolean = Define(Image, "System", "Boolean", ValueType, true);

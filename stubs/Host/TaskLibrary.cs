@@ -1,4 +1,4 @@
-// Part of the host stand-in: the native task library (UniTask.dll). A task completes once and then resumes
+// Part of the host stand-in: the native task library. A task completes once and then resumes
 // what awaits it (a task with no source is already complete); a delay item counts time by its delay type and
 // completes its task when the delay has passed; a reactive property's enumerator yields the value current
 // when it was made and then each value set later. The state machines keep their running state in their

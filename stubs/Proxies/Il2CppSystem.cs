@@ -7,7 +7,10 @@ using NativeHost;
 
 namespace Il2CppSystem
 {
-    public class Object(nint pointer) : Il2CppObjectBase(pointer);
+    public class Object(nint pointer) : Il2CppObjectBase(pointer)
+    {
+        static Object() => Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+    }
 
     public class ValueType(nint pointer) : Object(pointer);
 

@@ -8,6 +8,8 @@ namespace UnityEngine
 {
     public class Object(nint pointer) : Il2CppSystem.Object(pointer)
     {
+        static Object() => Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Object");
+
         public static void Destroy(Object obj) => Engine.Destroy(IL2CPP.Il2CppObjectBaseToPtr(obj));
     }
 
@@ -29,7 +31,10 @@ namespace UnityEngine
             (T)Activator.CreateInstance(typeof(T), Engine.AddComponent(Pointer, Record.Of<Klass>(Il2CppClassPointerStore<T>.NativeClassPtr)));
     }
 
-    public class Component(nint pointer) : Object(pointer);
+    public class Component(nint pointer) : Object(pointer)
+    {
+        static Component() => Il2CppClassPointerStore<Component>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Component");
+    }
 
     public static class Time
     {
