@@ -1,7 +1,7 @@
 // Part of the host stand-in: the native binding extensions of the task library. Each BindTo calls its
 // BindToCore, which starts a state machine; its MoveNext takes an enumerator from the source, applies every
 // value that has come to the target, parks until the next one and ends when the token is cancelled.
-using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using static NativeHost.Corlib;
 using static NativeHost.Native;
 using static NativeHost.TaskLibrary;
@@ -111,6 +111,6 @@ public static unsafe class Bindings
 
     /// <summary>A value's text, as the base library's ToString gives it.</summary>
     static string Text(nint value, Klass type) =>
-        type == Corlib.String ? String(*(nint*)value) : type == Boolean ? (*(bool*)value).ToString() : type == Char ? (*(char*)value).ToString()
-        : System.Type.GetType(type.FullName) is { IsPrimitive: true } primitive ? Marshal.PtrToStructure(value, primitive).ToString() : type.FullName;
+        type == Corlib.String ? String(*(nint*)value)
+        : System.Type.GetType(type.FullName) is { IsPrimitive: true } primitive ? RuntimeHelpers.Box(ref *(byte*)value, primitive.TypeHandle).ToString() : type.FullName;
 }

@@ -135,9 +135,7 @@ public static unsafe class TaskLibrary
             }
         }
         *state = -1;
-        nint cts = *At(machine, m.Declaring, "cts");
-        if (!IsCancelled(cts))
-            Cancel(cts);
+        Cancel(*At(machine, m.Declaring, "cts"));
         *state = -2;
         return 0;
     }

@@ -1,5 +1,5 @@
 // Stand-in for the interop library's runtime API (Il2CppInterop.Runtime), written from its callers: each
-// il2cpp_* call is answered by the host stand-in (NativeHost.Runtime).
+// il2cpp_* call is answered by the host stand-in (NativeHost).
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
