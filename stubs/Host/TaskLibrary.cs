@@ -153,7 +153,7 @@ public static unsafe class TaskLibrary
         return 0;
     }
 
-    /// <summary>A new enumerator of the property, ended by the token (given as its data's address).</summary>
+    /// <summary>A new enumerator of the property, ended by the token (given as its data's address), which takes it off the property.</summary>
     public static nint GetAsyncEnumerator(nint property, nint token)
     {
         nint e = New(Close(ReactiveEnumerator, ClassOf(property).Arguments));
@@ -163,6 +163,7 @@ public static unsafe class TaskLibrary
         SideList<nint>(property).Add(e);
         Register(source, () =>
         {
+            SideList<nint>(property).Remove(e);
             nint promise = *At(e, "promise");
             *At(e, "promise") = 0;
             if (promise != 0)
