@@ -80,7 +80,7 @@ public static class CancellationTokenSourceExtensions
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // UniTaskVoid comes back boxed. It is unboxed and copied out by value, so the caller never
         // holds a reference into the box.
-        return *(UniTaskVoid*)(void*)IL2CPP.il2cpp_object_unbox((IntPtr)num);
+        return *(UniTaskVoid*)IL2CPP.il2cpp_object_unbox(num);
     }
 
     [CallerCount(0)]
@@ -144,12 +144,11 @@ public static class CancellationTokenSourceExtensions
                 // The field offset is added to the object pointer as given. The pointer is not
                 // advanced past a boxed header first, so this relies on the offset the runtime
                 // reports for that base.
-                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                return *(int*)num;
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -157,7 +156,7 @@ public static class CancellationTokenSourceExtensions
         {
             get
             {
-                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                 // Value-type fields are re-boxed from their address, so the returned wrapper is a
                 // copy. Changing it does not update the state machine.
                 return new Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Cysharp.Threading.Tasks.CompilerServices.AsyncUniTaskVoidMethodBuilder>.NativeClassPtr, num));
@@ -168,7 +167,7 @@ public static class CancellationTokenSourceExtensions
         {
             get
             {
-                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delayTask));
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delayTask));
                 return new UniTask(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask>.NativeClassPtr, num));
             }
         }
@@ -177,10 +176,10 @@ public static class CancellationTokenSourceExtensions
         {
             get
             {
-                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts));
-                nint num2 = *(IntPtr*)(void*)num;
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts));
+                nint num2 = *(IntPtr*)num;
                 // A zero reference maps to null instead of a wrapper around a zero pointer.
-                if (num2 == (nint)0)
+                if (num2 == 0)
                 {
                     return null;
                 }
@@ -192,7 +191,7 @@ public static class CancellationTokenSourceExtensions
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields must be stored through the GC write barrier so the native
                 // collector sees the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cts)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -200,7 +199,7 @@ public static class CancellationTokenSourceExtensions
         {
             get
             {
-                nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 return new UniTask<bool>.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask<bool>.Awaiter>.NativeClassPtr, num));
             }
         }
@@ -212,10 +211,9 @@ public static class CancellationTokenSourceExtensions
             // The call is made only for its null check, so a missing instance throws before any
             // invoke.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* ptr = null;
             // The instance methods of a struct expect a pointer to the unboxed data, not to the
             // box.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -270,19 +268,18 @@ public static class CancellationTokenSourceExtensions
                 nint value;
                 // The static field is copied into a local pointer. A zero value means it has not
                 // been initialised yet.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value));
-                nint num = value;
-                if (num == (nint)0)
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
+                if (value == 0)
                 {
                     return null;
                 }
 
-                return new __c(num);
+                return new __c(value);
             }
             set
             {
                 // The value is written as a raw object pointer, and null is stored as zero.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -291,18 +288,17 @@ public static class CancellationTokenSourceExtensions
             get
             {
                 nint value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__4_0, (void*)(&value));
-                nint num = value;
-                if (num == (nint)0)
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__4_0, &value);
+                if (value == 0)
                 {
                     return null;
                 }
 
-                return new Il2CppSystem.Action<Il2CppSystem.Object>(num);
+                return new Il2CppSystem.Action<Il2CppSystem.Object>(value);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -311,8 +307,7 @@ public static class CancellationTokenSourceExtensions
         public unsafe __c()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
-            IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

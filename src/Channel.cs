@@ -16,24 +16,17 @@ public abstract class Channel : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374597, XrefRangeEnd = 374600, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe static Channel<T> CreateSingleConsumerUnbounded<T>()
     {
-        IntPtr* ptr = null;
         // The generic method is instantiated once for each T, and that pointer is used in place of
         // the open definition.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateSingleConsumerUnbounded_Public_Static_Channel_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out var exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateSingleConsumerUnbounded_Public_Static_Channel_1_T_0<T>.Pointer, IntPtr.Zero, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint pointer = num2;
-        Channel<T> result;
         // A zero result becomes null rather than a Channel wrapping zero.
-        if (num2 == (nint)0)
+        if (num == 0)
         {
-            result = null;
-        }
-        else
-        {
-            result = new Channel<T>(pointer);
+            return null;
         }
 
-        return result;
+        return new Channel<T>(num);
     }
 
     /// <summary>

@@ -23,7 +23,7 @@ namespace Cysharp.Threading.Tasks
 			// pointer is not valid then.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The native call returns a boxed boolean; false means the item should stop.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
 		static IPlayerLoopItem()
