@@ -425,13 +425,13 @@ namespace Cysharp.Threading.Tasks
                     // Reads the loop's state number directly from native memory at the field's
                     // runtime offset. The offset is looked up on every access, so the field handle
                     // must be initialised before the first read.
-                    return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr___1__state)));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr___1__state));
                 }
                 // Writing the state directly changes where the next MoveNext resumes. Set it only
                 // to a value the native loop itself produces.
                 set
                 {
-                    *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr___1__state))) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
             
@@ -494,11 +494,11 @@ namespace Cysharp.Threading.Tasks
                 {
                     // Flag that tells the loop whether to start again after the source fails. It
                     // is read and written as a single byte at the field's offset.
-                    return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr_rebindOnError)));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr_rebindOnError));
                 }
                 set
                 {
-                    *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr_rebindOnError))) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr_rebindOnError)) = value;
                 }
             }
             
@@ -531,11 +531,11 @@ namespace Cysharp.Threading.Tasks
                 get
                 {
                     // Loop-local flag, stored in the struct so it survives between suspensions.
-                    return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr__repeat_5__2)));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr__repeat_5__2));
                 }
                 set
                 {
-                    *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr__repeat_5__2))) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr__repeat_5__2)) = value;
                 }
             }
             
@@ -591,11 +591,11 @@ namespace Cysharp.Threading.Tasks
                 {
                     // Integer kept across suspensions alongside the untyped slot above, read
                     // directly at its offset.
-                    return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr___7__wrap4)));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr___7__wrap4));
                 }
                 set
                 {
-                    *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr___7__wrap4))) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__2.NativeFieldInfoPtr___7__wrap4)) = value;
                 }
             }
             
@@ -722,11 +722,11 @@ namespace Cysharp.Threading.Tasks
                 get
                 {
                     // State number at the runtime offset. Writes change where the loop resumes.
-                    return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr___1__state)));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr___1__state))) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
             
@@ -775,11 +775,11 @@ namespace Cysharp.Threading.Tasks
             {
                 get
                 {
-                    return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr_rebindOnError)));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr_rebindOnError));
                 }
                 set
                 {
-                    *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr_rebindOnError))) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr_rebindOnError)) = value;
                 }
             }
             
@@ -808,11 +808,11 @@ namespace Cysharp.Threading.Tasks
             {
                 get
                 {
-                    return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr__repeat_5__2)));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr__repeat_5__2));
                 }
                 set
                 {
-                    *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr__repeat_5__2))) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr__repeat_5__2)) = value;
                 }
             }
             
@@ -863,11 +863,11 @@ namespace Cysharp.Threading.Tasks
             {
                 get
                 {
-                    return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr___7__wrap4)));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr___7__wrap4));
                 }
                 set
                 {
-                    *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr___7__wrap4))) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__9.NativeFieldInfoPtr___7__wrap4)) = value;
                 }
             }
             
@@ -990,11 +990,11 @@ namespace Cysharp.Threading.Tasks
                 get
                 {
                     // State number at this T's field offset.
-                    return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr___1__state)));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr___1__state))) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
             
@@ -1046,11 +1046,11 @@ namespace Cysharp.Threading.Tasks
             {
                 get
                 {
-                    return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr_rebindOnError)));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr_rebindOnError));
                 }
                 set
                 {
-                    *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr_rebindOnError))) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr_rebindOnError)) = value;
                 }
             }
             
@@ -1079,11 +1079,11 @@ namespace Cysharp.Threading.Tasks
             {
                 get
                 {
-                    return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr__repeat_5__2)));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr__repeat_5__2));
                 }
                 set
                 {
-                    *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr__repeat_5__2))) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr__repeat_5__2)) = value;
                 }
             }
             
@@ -1133,11 +1133,11 @@ namespace Cysharp.Threading.Tasks
             {
                 get
                 {
-                    return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr___7__wrap4)));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr___7__wrap4));
                 }
                 set
                 {
-                    *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr___7__wrap4))) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__6<T>.NativeFieldInfoPtr___7__wrap4)) = value;
                 }
             }
             
@@ -1264,11 +1264,11 @@ namespace Cysharp.Threading.Tasks
                 get
                 {
                     // State number read at the field offset for this TSource and TObject pair.
-                    return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___1__state)));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___1__state));
                 }
                 set
                 {
-                    *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___1__state))) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
             
@@ -1316,11 +1316,11 @@ namespace Cysharp.Threading.Tasks
             {
                 get
                 {
-                    return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr_rebindOnError)));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr_rebindOnError));
                 }
                 set
                 {
-                    *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr_rebindOnError))) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr_rebindOnError)) = value;
                 }
             }
             
@@ -1365,11 +1365,11 @@ namespace Cysharp.Threading.Tasks
                 get
                 {
                     // Repeat flag kept across suspensions.
-                    return *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr__repeat_5__2)));
+                    return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr__repeat_5__2));
                 }
                 set
                 {
-                    *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr__repeat_5__2))) = value;
+                    *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr__repeat_5__2)) = value;
                 }
             }
             
@@ -1419,11 +1419,11 @@ namespace Cysharp.Threading.Tasks
             {
                 get
                 {
-                    return *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___7__wrap4)));
+                    return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___7__wrap4));
                 }
                 set
                 {
-                    *(int*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___7__wrap4))) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(_BindToCore_d__12<TSource, TObject>.NativeFieldInfoPtr___7__wrap4)) = value;
                 }
             }
             
