@@ -1,4 +1,4 @@
-// Plays the game's part on the host stand-in and calls each job of the library, printing what came back.
+// Plays the game's part on the host stand-in and calls each entry point of the library, printing what came back.
 using System;
 using System.Runtime.InteropServices;
 using Cysharp.Threading.Tasks;

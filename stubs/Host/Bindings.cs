@@ -39,17 +39,17 @@ public static unsafe class Bindings
     }, ("bindAction", Action2), ("bindTarget", T1));
 
     /// <summary>A BindTo body: calls its BindToCore, with a token that has no source where none is given.</summary>
-    static Body BindTo(int coreToken, int targets, bool withToken) => (m, self, a) =>
+    static Body BindTo(int coreToken, int targetCount, bool withToken) => (m, self, a) =>
     {
         var core = m.Declaring.Methods.Find(c => c.Token == coreToken);
         if (m.Arguments.Length > 0)
             core = Close(core, m.Arguments);
         nint none = 0;
-        nint* args = stackalloc nint[targets + 3];
-        for (int i = 0; i <= targets; i++)
+        nint* args = stackalloc nint[targetCount + 3];
+        for (int i = 0; i <= targetCount; i++)
             args[i] = a[i];
-        args[targets + 1] = withToken ? a[targets + 1] : (nint)(&none);
-        args[targets + 2] = a[withToken ? targets + 2 : targets + 1];
+        args[targetCount + 1] = withToken ? a[targetCount + 1] : (nint)(&none);
+        args[targetCount + 2] = a[withToken ? targetCount + 2 : targetCount + 1];
         return core.Body(core, 0, args);
     };
 

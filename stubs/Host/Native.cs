@@ -123,8 +123,8 @@ public static unsafe class Native
         if (!loaded)
         {
             loaded = true;
-            foreach (var images in new[] { typeof(Corlib), typeof(Engine), typeof(TaskLibrary), typeof(Bindings) })
-                RuntimeHelpers.RunClassConstructor(images.TypeHandle);
+            foreach (var part in new[] { typeof(Corlib), typeof(Engine), typeof(TaskLibrary), typeof(Bindings) })
+                RuntimeHelpers.RunClassConstructor(part.TypeHandle);
         }
         return classes.FirstOrDefault(k => k.Image == image && k.Namespace == ns && k.Name == name && k.Declaring == null);
     }

@@ -14,7 +14,7 @@ public static unsafe class TaskLibrary
 {
     const string Image = "UniTask.dll", Ns = "Cysharp.Threading.Tasks";
 
-    /// <summary>Stands for a generic definition's first parameter.</summary>
+    /// <summary>Stand for a generic definition's first and second parameters.</summary>
     public static readonly Klass T0 = new() { Parameter = 0 }, T1 = new() { Parameter = 1 };
 
     public static readonly Klass Promise = Define(Image, Ns, "UniTaskCompletionSource", Corlib.Object).F("status", Int32).F("result", Boolean);
