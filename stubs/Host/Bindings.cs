@@ -10,8 +10,6 @@ namespace NativeHost;
 
 public static unsafe class Bindings
 {
-    const string Image = "UniTask.dll", Ns = "Cysharp.Threading.Tasks";
-
     /// <summary>Applies the value at the given address to the target of the state machine (its object start).</summary>
     delegate void Apply(nint machine, Klass klass, nint value);
 

@@ -12,7 +12,7 @@ namespace NativeHost;
 
 public static unsafe class TaskLibrary
 {
-    const string Image = "UniTask.dll", Ns = "Cysharp.Threading.Tasks";
+    internal const string Image = "UniTask.dll", Ns = "Cysharp.Threading.Tasks";
 
     /// <summary>Stand for a generic definition's first and second parameters.</summary>
     public static readonly Klass T0 = new() { Parameter = 0 }, T1 = new() { Parameter = 1 };
